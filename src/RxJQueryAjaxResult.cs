@@ -1,0 +1,6 @@
+namespace FunScript.TypeScript
+{
+    public class RxJQueryAjaxResult<T>
+    {
+    }
+}
