@@ -19,10 +19,10 @@ namespace FunScript.TypeScript
         }
 
         /// <summary>
-        /// The setters use the same property template as the getters: {0} is the instance, and the
-        /// assigned value is not placed in the template.
+        /// The setters assign to the getters' property: {0} is the instance, and {1} is the
+        /// assigned value.
         /// </summary>
-        [JSEmitInline("({0}.data)")]
+        [JSEmitInline("({0}.data = {1})")]
         public static void SetData<T>(RxJQueryAjaxResult<T> instance, T v)
         {
             throw new Exception("never");
@@ -34,7 +34,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.textStatus)")]
+        [JSEmitInline("({0}.textStatus = {1})")]
         public static void SetTextStatus<T>(RxJQueryAjaxResult<T> instance, string v)
         {
             throw new Exception("never");
@@ -46,7 +46,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.jqXHR)")]
+        [JSEmitInline("({0}.jqXHR = {1})")]
         public static void SetJqXHR<T>(RxJQueryAjaxResult<T> instance, JQueryXHR v)
         {
             throw new Exception("never");

@@ -18,6 +18,14 @@ public class Tests
     }
 
     [Fact]
+    public void SettersAssignTheValue()
+    {
+        Assert.Equal("(r.data = v)", Fill("SetData", "r", "v"));
+        Assert.Equal("(r.textStatus = v)", Fill("SetTextStatus", "r", "v"));
+        Assert.Equal("(r.jqXHR = v)", Fill("SetJqXHR", "r", "v"));
+    }
+
+    [Fact]
     public void BindingRunAsDotNetCodeThrowsNever() =>
         Assert.Equal("never", Assert.Throws<Exception>(() => TypeExtensions_rx_jquery_2.GetData(new RxJQueryAjaxResult<int>())).Message);
 }
